@@ -79,11 +79,13 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 		}
 
 		[Fact]
-		public void SaleBillUpdateShowsOnlySubmitEmptyAndPrint()
+		public void SaleBillUpdateShowsOnlySubmitEmptyAndPrintAndLetsOnlyTheReceiptBeEdited()
 		{
 			using (System.Windows.Forms.Form form = Open("FrmSaleBillUpdate"))
 			{
 				Assert.Equal(new[] { "提交", "清空", "打印" }, VisibleButtons(form));
+				DataGrid grid = Find<DataGrid>(form, "dgSaleBillUpdate");
+				Assert.Equal(new[] { "已回传", "回传日期" }, grid.TableStyles[0].GridColumnStyles.Cast<DataGridColumnStyle>().Where(c => !c.ReadOnly).Select(c => c.HeaderText).ToArray());
 			}
 		}
 

@@ -296,6 +296,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			this.ikDataGridComboBoxColumn3.MapMember = "";
 			this.ikDataGridComboBoxColumn3.MappingName = "";
 			this.ikDataGridComboBoxColumn3.MapValue = "";
+			this.ikDataGridComboBoxColumn3.ReadOnly = true;
 			this.ikDataGridComboBoxColumn3.Width = 275;
 			// 
 			// ikPanel2
